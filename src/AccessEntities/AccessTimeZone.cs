@@ -241,7 +241,7 @@ namespace AccessLogic.AccessEntities
                 // DB_AddTimeZone signals failure with the string "-1". This compares against
                 // QueryResult.Error's string form, so the two must stay equal for failures to be
                 // detected.
-                if (idTimeZones != DataLayer.DataLayer.QueryResult.Error.ToString())
+                if (idTimeZones != global::DataLayer.DataLayer.QueryResult.Error.ToString())
                 {
                     // The generated id is kept on the object before the schedules are saved. It is
                     // set even when saving the schedules then fails.

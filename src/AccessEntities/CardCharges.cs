@@ -3,8 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using AccessUtils;
 using DataLayer;
-using AccessLogic.EntitiesComparers;
-using Ionic.Zip;
 using AccessLogic.AccessCore;
 
 

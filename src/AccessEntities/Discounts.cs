@@ -4,8 +4,6 @@ using System.Data.SqlClient;
 using AccessUtils;
 using AccessLogic.AccessCore;
 using DataLayer;
-using AccessLogic.EntitiesComparers;
-using Ionic.Zip;
 
 
 namespace AccessLogic.AccessEntities {

@@ -4,10 +4,8 @@ using System.Data;
 using System.Text;
 
 using AccessUtils;
-using AccessObject;
 using DataLayer;
 
-using GlobalDefinitions;
 
 namespace AccessLogic.AccessEntities
 {
