@@ -757,8 +757,8 @@ namespace AccessLogic.AccessDevices
 
         public DataTable GetVisitorsDoors(string idVisitor)
         {
-            string sql = SQL_GET_VISITOR_DOOR 
-                       + " WHERE idVisitors = '" + EscapeSql(idVisitor) + "' ";
+            // The template without its device condition, so the doors of every device come back.
+            string sql = String.Format(SQL_GET_VISITOR_DOOR.Replace(" AND d.idDevices = '{1}'", string.Empty), EscapeSql(idVisitor));
             return DataLayer.SelectQuery(sql);
         }
         #endregion

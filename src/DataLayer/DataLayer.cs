@@ -118,7 +118,8 @@ namespace DataLayer
         /// Turns the T-SQL forms that the classes use into SQLite's: the leading SET DATEFORMAT ymd
         /// goes (dates are written year first anyway), SELECT TOP n becomes LIMIT n, DATEPART(year
         /// or month, x) becomes strftime, IF NOT EXISTS (...) INSERT ... VALUES (...) becomes an
-        /// INSERT ... SELECT ... WHERE NOT EXISTS, and DELETE without FROM gets its FROM.
+        /// INSERT ... SELECT ... WHERE NOT EXISTS, DELETE without FROM gets its FROM, and an ORDER BY
+        /// that names a select-list column bare gets that column's table, as T-SQL reads it.
         /// </summary>
         public static string ToSQLite(string sql)
         {
@@ -136,6 +137,14 @@ namespace DataLayer
                 "INSERT INTO $2 SELECT $3 WHERE NOT EXISTS $1", RegexOptions.IgnoreCase | RegexOptions.Singleline);
 
             sql = Regex.Replace(sql, @"^\s*DELETE\s+(?!FROM\s)", "DELETE FROM ", RegexOptions.IgnoreCase);
+
+            Match order = Regex.Match(sql, @"\sORDER\s+BY\s+(\w+)\b", RegexOptions.IgnoreCase);
+            if (order.Success)
+            {
+                Match column = Regex.Match(sql, @"\b(\w+)\." + order.Groups[1].Value + @"\b", RegexOptions.IgnoreCase);
+                if (column.Success)
+                    sql = sql.Substring(0, order.Groups[1].Index) + column.Value + sql.Substring(order.Groups[1].Index + order.Groups[1].Length);
+            }
             return sql;
         }
     }
