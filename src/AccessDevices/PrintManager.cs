@@ -28,9 +28,8 @@ namespace AccessLogic.AccessDevices
         public long GetLastPrintLogNumber()
         {
             long lastPrintLogNumber = 0;
-            // The order is by the GUID key, not by date or number, so the "last" row is not the
-            // most recently inserted one.
-            string sql = " SELECT TOP 1 [number]  FROM [PrintLogs] ORDER BY idPrintLogs DESC ";
+            // The last print is the latest by date; within the same second, the highest number.
+            string sql = " SELECT TOP 1 [number]  FROM [PrintLogs] ORDER BY [date] DESC, [number] DESC ";
           
 
             try
