@@ -180,7 +180,7 @@ namespace AccessLogic.AccessEntities
             if (_hasOpenRecord)
             {
                 if (UpdateCurrentAcount(_idVisitorCurrentAcount, credit, debit, _comments)
-                    == 0)
+                    != -1)
                 {
                     _hasError = false;
                     _hasOpenRecord = true;
@@ -225,7 +225,7 @@ namespace AccessLogic.AccessEntities
                 "'" +
                 " WHERE [idVisitors] = '" + EscapeSql(idVisitor) + "' ";
 
-            if (this.DataLayer.UpateQuery(sSQL) == 0)
+            if (this.DataLayer.UpateQuery(sSQL) != -1)
                 return true; //no errors
             else
                 return false;

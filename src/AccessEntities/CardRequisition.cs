@@ -310,7 +310,7 @@ namespace AccessLogic.AccessEntities
         {
             double value = credit - debit;
             int result = ChargeCard(value, idVisitorCardRequisition);
-            if (result == 0)
+            if (result != -1)
                 return true;
             else
                 return false;
@@ -410,7 +410,7 @@ namespace AccessLogic.AccessEntities
             double newBalance = balance - value;
 
             int resultQuery = ChargeVisitorCard(newBalance, idVisitorCardRequisition);
-            if (resultQuery == 0)
+            if (resultQuery != -1)
             {
                 result = true;
             }

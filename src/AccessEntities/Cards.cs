@@ -26,7 +26,7 @@ namespace AccessLogic.AccessEntities
         {
             AccessLogic.AccessEntities.CardRequisition visitorCardRequisitionCl = new CardRequisition();
 
-            if (visitorCardRequisitionCl.UpdateVisitorCardBalance(idVisitorCardRequisition, value) == 0)
+            if (visitorCardRequisitionCl.UpdateVisitorCardBalance(idVisitorCardRequisition, value) != -1)
                 return true;
             else
                 return false;
@@ -43,7 +43,7 @@ namespace AccessLogic.AccessEntities
         public bool AddVisitorsCardChargeMoviments(string idVisitors, DateTime date, string cardNumber, double value)
         {
             AccessLogic.AccessEntities.CardCharges cardCharges = new CardCharges();
-            if (cardCharges.AddVisitorsCardChargeMoviments(idVisitors, date, AccessUtils.AccessUtils.FormatIntCardNumber(cardNumber), value) == "0")
+            if (cardCharges.AddVisitorsCardChargeMoviments(idVisitors, date, AccessUtils.AccessUtils.FormatIntCardNumber(cardNumber), value) != "-1")
                 return true;
             else
                 return false;
@@ -67,7 +67,7 @@ namespace AccessLogic.AccessEntities
 
             //Transfer the balance to the acount; the card balance is only
             //cleared if this succeeds.
-            if (visitorCurrentAcountCL.TransferBalance(visitorCardRequisitionCl.Balance, visitorCurrentAcountCL.Debit))
+            if (visitorCurrentAcountCL.TransferBalance(visitorCardRequisitionCl.Balance, 0))
                 visitorCardRequisitionCl.ChargeVisitorCard(0, 0, visitorCardRequisitionCl.IdCardRequisition);
 
             result.Add(visitorCardRequisitionCl.ReturnVisitorRFIDcard(cardNumber, DateTime.Now, idVisitor));

@@ -134,7 +134,7 @@ namespace AccessLogic.AccessEntities
                             // Each employee is moved to the department given by
                             // AccessUtils.Oids.oidDepartment, not to the parent department.
                             int val = UnboundEmployees(dtEmployeesDepart.Rows[i]["idEmployees"].ToString());
-                            if (val != 0)
+                            if (val == -1)
                                 ret = -1;
                         }
                     }
@@ -220,7 +220,7 @@ namespace AccessLogic.AccessEntities
                         for (int i = 0; i < dtUsersDepart.Rows.Count; i++)
                         {
                             int val = UnboundUsers(dtUsersDepart.Rows[i]["idUSers"].ToString(), idDepart);
-                            if (val != 0)
+                            if (val == -1)
                                 ret = -1;
                         }
                     }

@@ -20,7 +20,7 @@ namespace AccessLogic.AccessEntities {
             " dR.idVisitorCardRequisition,v.number as 'visitorNumber',v.name as 'visitorName',aSch.code as 'accessSchedulesCode',aSch.name as 'accessSchedulesName'," +
             " aSch.start as 'accessSchedulesStart',aSch.stop as 'accessSchedulesStop', vReq.requisitionDate, vReq.returnDate , mV.day,mV.month,mV.year,mV.date,mV.day, mV.movimentType,mV.device,mV.idDoor,mV.idMovimentsDirection " +
             " FROM DiscountsResume dR, Visitors v, AccessSchedules aSch, VisitorCardRequisition vReq, MovimentsVisitors mV WHERE dR.idVisitors = v.idVisitors " +
-            " AND dR.idAccessSchedules = aSch.idAccessSchedules AND dR.idMovimentsVisitos = mV.idMovimentsVisitos ";
+            " AND dR.idAccessSchedules = aSch.idAccessSchedules AND dR.idMovimentsVisitos = mV.idMovimentsVisitos AND dR.idVisitorCardRequisition = vReq.idVisitorCardRequisition ";
         
         public Discounts() {
         }

@@ -220,7 +220,7 @@ namespace AccessLogic.AccessEntities
                 return true;
             }
 
-            // Row 0 is the newest match, because the query orders by movement id descending and
+            // Row 0 is the newest match, because the query orders by movement date descending and
             // keeps only one row.
             _idMovimentsVisitors = tbl.Rows[0]["idMovimentsVisitos"].ToString();
             _idVisitors = tbl.Rows[0]["idVisitors"].ToString();
@@ -391,7 +391,7 @@ namespace AccessLogic.AccessEntities
              @" aSch.enable as 'accessScheduleEnable' FROM MovimentsVisitors mV, AccessSchedules aSch " +
             " WHERE mV.cardNumber = '" + cardNumber + "' " +
             " AND mV.ignored = 0 AND mV.idAccessSchedules = aSch.idAccessSchedules AND mV.idAccessSchedules is not NULL AND " +
-            " mV.movimentType = '36fed3ea-aede-4fa4-b826-b2e647d372b4' ORDER BY idMovimentsVisitos DESC ";
+            " mV.movimentType = '36fed3ea-aede-4fa4-b826-b2e647d372b4' ORDER BY mV.date DESC ";
 
             // SQLite has no TOP, so this variant uses LIMIT 1 and otherwise selects the same
             // columns and conditions.
@@ -403,7 +403,7 @@ namespace AccessLogic.AccessEntities
              @" aSch.enable as 'accessScheduleEnable' FROM MovimentsVisitors mV, AccessSchedules aSch " +
                 " WHERE mV.cardNumber = '" + cardNumber + "' " +
                 " AND mV.ignored = 0 AND mV.idAccessSchedules = aSch.idAccessSchedules AND mV.idAccessSchedules is not NULL AND " +
-                " mV.movimentType = '36fed3ea-aede-4fa4-b826-b2e647d372b4' ORDER BY idMovimentsVisitos DESC LIMIT 1 ";
+                " mV.movimentType = '36fed3ea-aede-4fa4-b826-b2e647d372b4' ORDER BY mV.date DESC LIMIT 1 ";
             }
 
             return DataLayer.SelectQuery(sql);
