@@ -260,14 +260,13 @@ namespace AccessLogic.AccessEntities
         /// <returns>Flag to indicate if the delete was a success, like = 0, unlike = -1</returns>
         public int DelDepartment(string idDepartment)
         {
-            // A department with employees is not deleted. Its id is returned instead of "0", so it
-            // falls through neither error branch, and the delete then runs anyway.
+            // A department with employees is not deleted: HasEmployees then gives its id, not "0",
+            // and -20 is returned.
             string hasEmployees = HasEmployees(idDepartment);
 
-            // HasEmployees never returns "-20", so that branch is never taken by the shown code.
             if (hasEmployees == "-1")
                 return -1;
-            else if(hasEmployees == "-20")
+            else if(hasEmployees != "0")
                 return -20;
             
             String SQL_STRING = string.Format(SQL_DEL_Department, EscapeSql(idDepartment));

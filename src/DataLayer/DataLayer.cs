@@ -118,8 +118,9 @@ namespace DataLayer
         /// Turns the T-SQL forms that the classes use into SQLite's: the leading SET DATEFORMAT ymd
         /// goes (dates are written year first anyway), SELECT TOP n becomes LIMIT n, DATEPART(year
         /// or month, x) becomes strftime, IF NOT EXISTS (...) INSERT ... VALUES (...) becomes an
-        /// INSERT ... SELECT ... WHERE NOT EXISTS, DELETE without FROM gets its FROM, and an ORDER BY
-        /// that names a select-list column bare gets that column's table, as T-SQL reads it.
+        /// INSERT ... SELECT ... WHERE NOT EXISTS, DELETE without FROM gets its FROM, columns a SELECT
+        /// joins with + and a quoted text are joined with ||, and an ORDER BY that names a
+        /// select-list column bare gets that column's table, as T-SQL reads it.
         /// </summary>
         public static string ToSQLite(string sql)
         {
@@ -137,6 +138,9 @@ namespace DataLayer
                 "INSERT INTO $2 SELECT $3 WHERE NOT EXISTS $1", RegexOptions.IgnoreCase | RegexOptions.Singleline);
 
             sql = Regex.Replace(sql, @"^\s*DELETE\s+(?!FROM\s)", "DELETE FROM ", RegexOptions.IgnoreCase);
+
+            if (Regex.IsMatch(sql, @"^\s*SELECT\s", RegexOptions.IgnoreCase))
+                sql = Regex.Replace(sql, @"(?<=[\w\]])\s*\+\s*('[^']*')\s*\+\s*(?=[\w\[])", " || $1 || ");
 
             Match order = Regex.Match(sql, @"\sORDER\s+BY\s+(\w+)\b", RegexOptions.IgnoreCase);
             if (order.Success)
