@@ -215,6 +215,11 @@ namespace AccessLogic.AccessCore
             // The id is generated here as a GUID, so it is known before the insert and can be
             // returned.
             string idDoorSounds = Guid.NewGuid().ToString();
+            // "1" is stored as the fixed door id that LoadDoorSound and DB_GetAllDoorSounds read it as.
+            if (idDoor == "1")
+            {
+                idDoor = "f1bf845e-6b3b-4dfc-a383-1c2ed984b8fb";
+            }
             // Single quotes are doubled so the values stay inside the SQL string literals.
             string sql = @" INSERT INTO [DoorSounds] (idDoorSounds, [idDoor],[idSounds]) VALUES ('" + idDoorSounds + "', '" + (idDoor ?? string.Empty).Replace("'", "''") + "','" + (idSounds ?? string.Empty).Replace("'", "''") + "') ";
             // InsertQuery returning 0 is taken as success; anything else gives "-1".

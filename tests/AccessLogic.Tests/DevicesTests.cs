@@ -159,6 +159,11 @@ namespace AccessLogic.Tests
             loaded.DeleteSound();
             Assert.False(new Sounds().LoadDoorSound(idDoor));
             Assert.Equal(0, TestDb.Sql.SelectQuery("SELECT * FROM Sounds").Rows.Count);
+
+            Assert.True(new Sounds("ding.wav").AddSound());
+            Sounds defaultDoor = new Sounds();
+            Assert.True(defaultDoor.LoadDoorSound("1"));
+            Assert.Equal("ding.wav", defaultDoor.FileName);
         }
 
         [Fact]
