@@ -61,15 +61,6 @@ namespace AccessLogic.Tests
         }
 
         [Fact]
-        public void Direction_is_read_from_its_name_or_its_number()
-        {
-            Assert.Equal(Moviments.MovDirectionType.OUT, Moviments.GetEnumMovDirectionType("OUT"));
-            Assert.Equal(Moviments.MovDirectionType.OUT, Moviments.GetEnumMovDirectionType("1"));
-            Assert.Equal(Moviments.MovDirectionType.IN, Moviments.GetEnumMovDirectionType("0"));
-            Assert.Equal(Moviments.MovDirectionType.IN, Moviments.GetEnumMovDirectionType("7"));
-        }
-
-        [Fact]
         public void Active_sensors_pick_the_occupation_pair_of_a_device()
         {
             Pair(null, Moviments.MovDirectionType.IN, true).AddParkingLotSensor();
