@@ -90,11 +90,12 @@ namespace AccessLogic.AccessEntities
         }
 
         /// <summary>
-        /// Records the month paid up to at the point of sale for the visitor of that customer.
+        /// Records the month paid up to at the point of sale for the visitor of that customer, and
+        /// returns the rows updated.
         /// </summary>
         public int UpdateVisitorsLastPaymentByPos(string oidClientPos, DateTime lastPayment)
         {
-            return DataLayer.InsertQuery("UPDATE Visitors SET lastPayment = @lastPayment WHERE deletedAt IS NULL AND oidClientPos = @oidClientPos",
+            return DataLayer.UpateQuery("UPDATE Visitors SET lastPayment = @lastPayment WHERE deletedAt IS NULL AND oidClientPos = @oidClientPos",
                 new SqliteParameter("@lastPayment", CommonDBMethods.DateTimeToString(lastPayment)),
                 new SqliteParameter("@oidClientPos", oidClientPos));
         }

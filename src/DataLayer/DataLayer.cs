@@ -69,9 +69,9 @@ namespace DataLayer
         /// <summary>
         /// Returns the rows affected, or QueryResult.Error.
         /// </summary>
-        public int UpateQuery(string sql)
+        public int UpateQuery(string sql, params SqliteParameter[] parameters)
         {
-            return Execute(sql);
+            return Execute(sql, parameters);
         }
 
         /// <summary>

@@ -176,7 +176,7 @@ namespace AccessLogic.Tests
 
             string month = pos.GetSubstringByString("[", "]", "Monthly fee [2024-03]");
             Assert.Equal("2024-03", month);
-            Assert.Equal(0, visitor.UpdateVisitorsLastPaymentByPos(oidClientPos, Convert.ToDateTime(month + "-01").AddMonths(1)));
+            Assert.Equal(1, visitor.UpdateVisitorsLastPaymentByPos(oidClientPos, Convert.ToDateTime(month + "-01").AddMonths(1)));
 
             DataRow stored = visitor.GetVisitor(idVisitor, false).Rows[0];
             Assert.Equal("Marta", stored["name"]);
