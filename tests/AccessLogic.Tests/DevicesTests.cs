@@ -111,7 +111,7 @@ namespace AccessLogic.Tests
             string idDoor = AddDoor("1", "1", "Lobby");
             Doors doors = new Doors();
             Assert.Equal(0, doors.AddVisitorToDoor(Visitor, idDoor));
-            Assert.Equal(0, doors.AddVisitorToDoor(Visitor, "f1bf845e-6b3b-4dfc-a383-1c2ed984b8fb"));
+            Assert.Equal(0, doors.AddVisitorToDoor(Visitor, TestDb.DefaultDoor));
 
             Assert.Equal("Rui", doors.GetVisitorsInDoor(idDoor).Rows[0]["name"]);
             Assert.Equal(idDoor, doors.GetVisitorsDoors(Visitor, Device).Rows.Cast<DataRow>().Single()["idDoor"]);

@@ -14,8 +14,8 @@ namespace AccessLogic.Tests
     public class MovementsTests
     {
         const string Visitor = "a1000000-0000-0000-0000-000000000001";
-        const string Device = "1b427d1e-48e0-43b4-b960-30020af78eaa";
-        const string Door = "f1bf845e-6b3b-4dfc-a383-1c2ed984b8fb";
+        const string Device = TestDb.DefaultDevice;
+        const string Door = TestDb.DefaultDoor;
         static readonly string Granted = AccessUtils.Oids.oidMovimentsTypeAccessGranted;
         static readonly string Denied = AccessUtils.Oids.oidMovimentsTypeAccessDenied;
         static readonly string Entry = AccessUtils.Oids.oidMovimentsDirectionEntry;

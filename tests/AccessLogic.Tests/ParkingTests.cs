@@ -12,8 +12,8 @@ namespace AccessLogic.Tests
     /// </summary>
     public class ParkingTests
     {
-        const string Device = "1b427d1e-48e0-43b4-b960-30020af78eaa";
-        const string Door = "f1bf845e-6b3b-4dfc-a383-1c2ed984b8fb";
+        const string Device = TestDb.DefaultDevice;
+        const string Door = TestDb.DefaultDoor;
 
         public ParkingTests()
         {

@@ -14,7 +14,7 @@ namespace AccessLogic.Tests
     public class SchedulesTests
     {
         const string Employee = "e1000000-0000-0000-0000-000000000001";
-        const string Device = "1b427d1e-48e0-43b4-b960-30020af78eaa";
+        const string Device = TestDb.DefaultDevice;
         static readonly DateTime Day = new DateTime(2024, 3, 5);
         static readonly DateTime Base = new DateTime(2000, 1, 1);
 

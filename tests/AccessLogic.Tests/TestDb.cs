@@ -12,6 +12,12 @@ namespace AccessLogic.Tests
     /// </summary>
     public static class TestDb
     {
+        /// <summary>
+        /// The default device and door, lookup rows of the schema.
+        /// </summary>
+        public const string DefaultDevice = "1b427d1e-48e0-43b4-b960-30020af78eaa";
+        public const string DefaultDoor = "f1bf845e-6b3b-4dfc-a383-1c2ed984b8fb";
+
         public static readonly DataLayer.DataLayer Sql = new DataLayer.DataLayer();
 
         public static void Fresh()
