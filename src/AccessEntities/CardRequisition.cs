@@ -524,7 +524,7 @@ namespace AccessLogic.AccessEntities
                     idVisitorCardRequisitionCardGroup = row["idVisitorCardRequisition"].ToString();
                     if (valorAtualVisitorGroup > value)
                     {
-                        ChargeCard(value, idVisitorCardRequisitionCardGroup);
+                        ChargeCard(valorAtualVisitorGroup - value, idVisitorCardRequisitionCardGroup);
                         return true;
 
                     }

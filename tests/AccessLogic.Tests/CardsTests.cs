@@ -98,6 +98,7 @@ namespace AccessLogic.Tests
             Assert.True(card.DiscountAccessOnCard(2, id, 9));
             Assert.Equal(7, Balance(id));
             Assert.True(card.ChargeCardGroup(3, Visitor));
+            Assert.Equal(8, card.GetVisitorBalanceGroup(Visitor));
             Assert.False(card.ChargeCardGroup(100, Visitor));
             Assert.True(CardRequisition.CheckBalanceIsMultiple(10, 2.5));
             Assert.False(CardRequisition.CheckBalanceIsMultiple(10, 3));
