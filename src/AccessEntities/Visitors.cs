@@ -122,12 +122,12 @@ namespace AccessLogic.AccessEntities
         }
 
         /// <summary>
-        /// The visitors associated under this master visitor, as idVisitorsUnder.
+        /// The master visitors this visitor is associated under, found through its number, as idVisitorsUnder.
         /// </summary>
         public DataTable GetVisitorsAssociationsUnder(string idVisitor)
         {
-            return DataLayer.SelectQuery("SELECT idAssociationVisitor AS idVisitorsUnder FROM VisitorAssociation WHERE idVisitorMaster = @idVisitorMaster",
-                new SqliteParameter("@idVisitorMaster", idVisitor));
+            return DataLayer.SelectQuery("SELECT va.idVisitorMaster AS idVisitorsUnder FROM VisitorAssociation va INNER JOIN Visitors v ON va.idAssociationVisitor = v.number WHERE v.idVisitors = @idVisitor",
+                new SqliteParameter("@idVisitor", idVisitor));
         }
     }
 }

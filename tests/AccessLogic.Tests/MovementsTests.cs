@@ -54,19 +54,19 @@ namespace AccessLogic.Tests
         }
 
         [Fact]
-        public void A_movement_of_a_master_visitor_is_recorded_under_the_associated_visitor()
+        public void A_movement_of_an_associated_visitor_is_recorded_under_its_master()
         {
             const string Under = "a1000000-0000-0000-0000-000000000002";
-            TestDb.Exec("UPDATE Visitors SET allowMasterAssociation = 1");
             TestDb.Exec("INSERT INTO Visitors (idVisitors, number, name) VALUES ('" + Under + "', 32, 'Rita')");
-            new VisitorAssociation().AddOrUpdateVisitorAssociation("123", Visitor, "124", Under, true, "");
+            TestDb.Exec("UPDATE Visitors SET allowMasterAssociation = 1");
+            new VisitorAssociation().AddOrUpdateVisitorAssociation("123", Visitor, "124", "32", true, "");
             Schedules morning = new Schedules();
             morning.LoadSchedule("sA");
 
-            new VisitorMoviments(Visitor, 5, 3, 2024, Day.AddHours(9), Granted, Device, "", false, "master", new Doors(Door), Entry, morning, "123", 2).AddMoveDB(true);
-            new VisitorMoviments(Under, 5, 3, 2024, Day.AddHours(10), Granted, Device, "", false, "plain", new Doors(Door), Entry, "124", 2).AddMoveDB(false);
+            new VisitorMoviments(Under, 5, 3, 2024, Day.AddHours(9), Granted, Device, "", false, "associated", new Doors(Door), Entry, morning, "124", 2).AddMoveDB(true);
+            new VisitorMoviments(Visitor, 5, 3, 2024, Day.AddHours(10), Granted, Device, "", false, "master", new Doors(Door), Entry, "123", 2).AddMoveDB(false);
 
-            DataTable moves = new VisitorMoviments().GetMovimentVisitorsFromInterval(Under, Day, Day.AddDays(1));
+            DataTable moves = new VisitorMoviments().GetMovimentVisitorsFromInterval(Visitor, Day, Day.AddDays(1));
             Assert.Equal(2, moves.Rows.Count);
             Assert.Equal("sA", moves.Rows[0]["idAccessSchedules"]);
             Assert.Equal("NULL", moves.Rows[1]["idAccessSchedules"]);
