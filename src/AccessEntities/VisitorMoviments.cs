@@ -283,13 +283,12 @@ namespace AccessLogic.AccessEntities
                     return false;
                 }
 
-                // A card with no granted movement ends the method with true at this point, so no
-                // later card in the list is reached.
+                // A card with no granted movement has nothing to reset, so the next card is taken.
                 if (!lastMoviment.HasMovs)
                 {
                     AccessUtils.AccessUtils.Log.Warn("Warn on reseting visitor card nr " + nr + " moviments! GetLastVisitorAccessDiscountMoviment has not records!");
                     //has not dicounted moviments
-                    return true;
+                    continue;
                 }
 
                 if (lastMoviment.MovimentsDirectionType == AccessUtils.Oids.oidMovimentsDirectionEntry)
@@ -530,10 +529,10 @@ namespace AccessLogic.AccessEntities
 
             string idMov = Guid.NewGuid().ToString();
             // The IF NOT EXISTS guard makes the insert conditional on there being no row yet for
-            // the same device, visitor and exact timestamp. Replaying the same reader event
+            // the same device, visitor, card and exact timestamp. Replaying the same reader event
             // therefore does not add a second movement.
             string sql = string.Format(@"SET DATEFORMAT ymd 
-            IF NOT EXISTS (SELECT * from MovimentsVisitors WHERE [device] = '{7}' AND idVisitors = '{5}' AND date = '{1}')
+            IF NOT EXISTS (SELECT * from MovimentsVisitors WHERE [device] = '{7}' AND idVisitors = '{5}' AND date = '{1}' AND cardNumber = '{13}')
             INSERT INTO [MovimentsVisitors] (idMovimentsVisitos, date, day, month, year, idVisitors, movimentType, device, photo, ignored, infoString, idDoor, idMovimentsDirection, idAccessSchedules, cardNumber, doorId) VALUES ('{0}', '{1}', '{2}', '{3}', '{4}', '{5}', '{6}', '{7}', '{8}', 0, '{9}','{10}','{11}', '{12}', '{13}', '{14}') ",
                 idMov, CommonDBMethods.DateTimeToString(date), date.Day, date.Month, date.Year, idVisitors, movimentType, device, photo, infoString, idDoor, idMovimentsDirection, idAccessSchedules, cardNumber, doorId);
 
@@ -595,11 +594,11 @@ namespace AccessLogic.AccessEntities
             idSportClasses = EscapeSql(idSportClasses);
 
             string idMov = Guid.NewGuid().ToString();
-            // Uses the same duplicate guard as AddMovimentVisitors, on device, visitor and exact
-            // timestamp. Only the idSportClasses column ({14}) is added, which shifts doorId to
-            // {15}.
+            // Uses the same duplicate guard as AddMovimentVisitors, on device, visitor, card and
+            // exact timestamp. Only the idSportClasses column ({14}) is added, which shifts doorId
+            // to {15}.
             string sql = string.Format(@"SET DATEFORMAT ymd
-            IF NOT EXISTS (SELECT * from MovimentsVisitors WHERE [device] = '{7}' AND idVisitors = '{5}' AND date = '{1}')
+            IF NOT EXISTS (SELECT * from MovimentsVisitors WHERE [device] = '{7}' AND idVisitors = '{5}' AND date = '{1}' AND cardNumber = '{13}')
             INSERT INTO [MovimentsVisitors] (idMovimentsVisitos, date, day, month, year, idVisitors, movimentType, device, photo, ignored, infoString, idDoor, idMovimentsDirection, idAccessSchedules, cardNumber, idSportClasses, doorId) " +
             @"VALUES ('{0}', '{1}', '{2}', '{3}', '{4}', '{5}', '{6}', '{7}', '{8}', 0, '{9}','{10}','{11}', '{12}','{13}', '{14}', '{15}') ",
                 idMov, CommonDBMethods.DateTimeToString(date), date.Day, date.Month, date.Year, idVisitors, movimentType, device, photo, infoString, idDoor, idMovimentsDirection, idAccessSchedules, cardNumber, idSportClasses, doorId);

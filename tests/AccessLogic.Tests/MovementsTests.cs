@@ -29,9 +29,9 @@ namespace AccessLogic.Tests
             TestDb.Exec("INSERT INTO AccessSchedules (idAccessSchedules, code, name, enable, start, stop) VALUES ('sA', 'A', 'Morning', 1, '2000-01-01 08:00:00', '2000-01-01 12:00:00')");
         }
 
-        static string Move(DateTime date, string type, string direction)
+        static string Move(DateTime date, string type, string direction, string card = "123")
         {
-            return new VisitorMoviments().AddMovimentVisitors(date, Visitor, type, Device, "", "info", "1", direction, "sA", "123", 2);
+            return new VisitorMoviments().AddMovimentVisitors(date, Visitor, type, Device, "", "info", "1", direction, "sA", card, 2);
         }
 
         [Fact]
@@ -117,23 +117,26 @@ namespace AccessLogic.Tests
         [Fact]
         public void Reset_closes_the_last_discounted_movement_of_each_card()
         {
-            new CardRequisition().AddVisitorRFIDcardRequisition("123", Day, Visitor, "dt", "123", 5, Day.AddYears(1));
-            Move(Day.AddHours(8), Granted, Exit);
-            Move(Day.AddHours(9), Granted, Entry);
+            foreach (string card in new[] { "6000", "6001", "6002" })
+                new CardRequisition().AddVisitorRFIDcardRequisition(card, Day, Visitor, "dt", card, 5, Day.AddYears(1));
+            Move(Day.AddHours(8), Granted, Exit, "6001");
+            Move(Day.AddHours(9), Granted, Entry, "6001");
+            Move(Day.AddHours(10), Granted, Exit, "6002");
 
             VisitorMoviments last = new VisitorMoviments();
-            Assert.True(last.GetLastVisitorAccessDiscountMoviment("123"));
+            Assert.True(last.GetLastVisitorAccessDiscountMoviment("6001"));
             Assert.True(last.HasMovs);
             Assert.Equal(Entry, last.MovimentsDirectionType);
             Assert.Equal("A", last.AssociatedVisitorSchedule.Code);
 
             Assert.True(new VisitorMoviments().ResetMoviments(Visitor));
-            last = new VisitorMoviments();
-            last.GetLastVisitorAccessDiscountMoviment("123");
+            last.GetLastVisitorAccessDiscountMoviment("6001");
             Assert.Equal(Moviments.MovDirectionType.OUT.ToString(), last.MovimentsDirectionType);
+            last.GetLastVisitorAccessDiscountMoviment("6002");
+            Assert.Equal(Moviments.MovDirectionType.IN.ToString(), last.MovimentsDirectionType);
 
             VisitorMoviments none = new VisitorMoviments();
-            Assert.True(none.GetLastVisitorAccessDiscountMoviment("999"));
+            Assert.True(none.GetLastVisitorAccessDiscountMoviment("6000"));
             Assert.False(none.HasMovs);
         }
 
