@@ -260,7 +260,7 @@ namespace AccessLogic.AccessEntities
 
                                                 // Among lines of the same document, the latest month
                                                 // wins.
-                                                if (newPayedDate > payedDate)
+                                                if (newPayedDate >= payedDate)
                                                 {
                                                     payedDate = newPayedDate;
                                                     payedDate = payedDate.AddMonths(1);
