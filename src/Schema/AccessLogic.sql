@@ -329,7 +329,7 @@ CREATE TABLE TimeZonesSchedules (
     hol TEXT
 );
 CREATE TABLE EmployeesAccessSchedules (
-    idEmployeesAccessSchedules TEXT PRIMARY KEY NOT NULL DEFAULT (lower(hex(randomblob(4)) || '-' || hex(randomblob(2)) || '-' || hex(randomblob(2)) || '-' || hex(randomblob(2)) || '-' || hex(randomblob(6)))),
+    idEmployeesAccessSchedules INTEGER PRIMARY KEY AUTOINCREMENT,
     idEmployees TEXT,
     idAccessSchedules TEXT,
     date DATETIME,

@@ -115,6 +115,9 @@ namespace AccessLogic.Tests
 
             Assert.Equal(1, schedules.EnableEmployeesAccessSchedules(false, id));
             Assert.Equal(0, schedules.GetAllEmployeeAccessSchedulesFromEmployeeDate(Employee, Day).Rows.Count);
+            string again = schedules.AddEmployeesAccessSchedule(Employee, morning.IdAccessSchedules, Day, "0");
+            Assert.Equal(again, schedules.GetAllEmployeeAccessSchedulesFromEmployeeDate(Employee, Day).Rows[0]["idEmployeesAccessSchedules"].ToString());
+            Assert.Equal(1, schedules.DeleteEmployeesAccessSchedule(again));
             Assert.Equal(1, schedules.EnableEmployeesAccessSchedules(true, id));
             Assert.Equal(1, schedules.UpdateEmployeesAccessSchedule(id, Employee, morning.IdAccessSchedules, Day.AddDays(1)));
             Assert.Equal(1, schedules.GetAllEmployeeAccessSchedulesFromEmployeeDate(Employee, Day.AddDays(1)).Rows.Count);
