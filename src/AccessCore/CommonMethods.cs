@@ -31,7 +31,7 @@ namespace AccessLogic.AccessCore
             // joined with OR inside it.
             bool isFirst2Append = true;
 
-            // The check is a plain, case-sensitive substring match on "WHERE".
+            // The check is a plain substring match on "WHERE", as the queries write it.
             if (!query.Contains("WHERE"))
             {
                 query = query + " WHERE";

@@ -50,7 +50,7 @@ namespace AccessLogic.AccessEntities
         /// <summary>
         /// One department with a fixed id is always left out of the access-zone list.
         /// </summary>
-        private string SQL_GET_ALL_DepartmentsAccessZones = "SET DATEFORMAT ymd SELECT [idDepartment], [idFather], [name], [description] FROM Department Where idDepartment <> '"
+        private string SQL_GET_ALL_DepartmentsAccessZones = "SET DATEFORMAT ymd SELECT [idDepartment], [idFather], [name], [description] FROM Department WHERE idDepartment <> '"
             + "623e6c22-5f51-469d-851e-818b95d5bf33" + "'";
         #endregion SQL_STRING
         #endregion AUTOS

@@ -120,12 +120,14 @@ namespace AccessLogic.Tests
             departments.LoadUserDepartments(User);
             Assert.Equal(sales, departments.DtUserDeparments.Rows[0]["idDepartment"]);
             Assert.Equal(new[] { "Sales" }, departments.GetAllDepartments(User).Rows.Cast<DataRow>().Select(r => r["name"]));
+            Assert.Equal(0, departments.AddUsersDepartment(User, north));
+            Assert.Equal(new[] { "North", "Sales" }, departments.GetAllDepartmentsAccessZones(User).Rows.Cast<DataRow>().Select(r => r["name"]));
 
-            string link = TestDb.Sql.SelectQuery("SELECT idUsersDepartment FROM UsersDepartment").Rows[0][0].ToString();
+            string link = TestDb.Sql.SelectQuery("SELECT idUsersDepartment FROM UsersDepartment WHERE idDepartment = '" + sales + "'").Rows[0][0].ToString();
             Assert.Equal(1, departments.ChangeUsersDepartment(User, north, link));
             Assert.Equal(1, departments.ChangeDepartment(north, "", "North 2", ""));
             Assert.Equal("North 2", departments.GetUserDepartments(User).Rows[0]["name"]);
-            Assert.Equal(1, departments.DelUsersDepartment(User));
+            Assert.Equal(2, departments.DelUsersDepartment(User));
             Assert.Equal(0, departments.GetUserDepartments(User).Rows.Count);
         }
 
