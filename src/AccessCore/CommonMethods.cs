@@ -90,7 +90,8 @@ namespace AccessLogic.AccessCore
                 }
 
                 // Closes the parenthesis opened by the first department.
-                query = query + ")";
+                if (!isFirst2Append)
+                    query = query + ")";
 
                 return query;
             }
