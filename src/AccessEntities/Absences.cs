@@ -225,9 +225,10 @@ namespace AccessLogic.AccessEntities
         {
             try
             {
-                // If AddAbsence fails it returns "-2", and that string is still used as the
-                // absence id for the employee link.
+                // If AddAbsence fails it returns "-2", and no employee link is then created.
                 String idAbsences = AddAbsence(start, end, numbDays, reason, comm, approved);
+                if (idAbsences == "-2")
+                    return -2;
                 // The two inserts are not in one transaction, so a failed link can leave an
                 // orphaned Absences row.
                 return AddEmployeeAbsencesDB(idEmp, idAbsences);
