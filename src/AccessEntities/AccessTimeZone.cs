@@ -512,12 +512,14 @@ namespace AccessLogic.AccessEntities
 
         public bool IsEmptyTimeZone()
         {
-            // If any day collection is null, Count throws and the zone is reported as empty. The
+            // A null day collection counts as having no schedules. If an error occurs, the
             // catch returns true.
             try
             {
-                if (_mon.Count == 0 && _tue.Count == 0 && _wed.Count == 0 && _thu.Count == 0
-                    && _fri.Count == 0 && _sat.Count == 0 && _sun.Count == 0 && _hol.Count == 0)
+                if ((_mon == null || _mon.Count == 0) && (_tue == null || _tue.Count == 0)
+                    && (_wed == null || _wed.Count == 0) && (_thu == null || _thu.Count == 0)
+                    && (_fri == null || _fri.Count == 0) && (_sat == null || _sat.Count == 0)
+                    && (_sun == null || _sun.Count == 0) && (_hol == null || _hol.Count == 0))
                     return true;
                 else
                     return false;
