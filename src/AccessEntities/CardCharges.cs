@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Data;
 using System.Data.SqlClient;
 using AccessUtils;
@@ -56,11 +57,11 @@ namespace AccessLogic.AccessEntities
             // The key is generated here instead of by the database so that the caller gets back
             // the new row's id without a second query.
             string idVisitorsCardChargeMoviments = System.Guid.NewGuid().ToString();
-            // The value is written with the current culture's default formatting, so 1.5 can come
-            // out as "1,5" under a culture that uses a comma decimal separator.
+            // The value is written with invariant culture formatting, so 1.5 always comes out
+            // as "1.5" whatever the current culture's decimal separator is.
             String sqlQuery = " INSERT INTO [VisitorsCardChargeMoviments] (idVisitorsCardChargeMoviments, [idVisitors],[date],[cardNumber],[value])" +                
             " VALUES ('" + idVisitorsCardChargeMoviments + "', '" + EscapeSql(idVisitors) + "','" + CommonDBMethods.DateTimeToString(date) + "','" + EscapeSql(cardNumber) + "','" +
-            value + "') ";
+            value.ToString(CultureInfo.InvariantCulture) + "') ";
             // The data layer reports success with 0, not with an affected-row count. Any other
             // result is turned into the string "-1", so callers must compare against "-1" instead
             // of checking for null.
