@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using System.Globalization;
 using System.Data;
 using System.Data.SqlClient;
 using AccessUtils;
@@ -69,8 +70,8 @@ namespace AccessLogic.AccessEntities { // namespace
 
             StringBuilder query = new StringBuilder();
             
-            // The price in {3} is formatted with the current culture, like every other double in
-            // these queries, so the decimal separator depends on the thread culture.
+            // The price in {3} is formatted with the invariant culture, so the decimal separator
+            // does not depend on the thread culture.
             query.AppendFormat(" UPDATE [CardProfile]" +
                 " SET" +
                 " [name] = '{0}'" +
@@ -78,7 +79,7 @@ namespace AccessLogic.AccessEntities { // namespace
                 " ,[code] = '{2}'" +
                 " ,[unitPrice] = '{3}'" +
                 " WHERE idCardProfile = '{4}' ",
-                EscapeSql(name), EscapeSql(description), EscapeSql(code), unit, EscapeSql(idCardProfile));
+                EscapeSql(name), EscapeSql(description), EscapeSql(code), unit.ToString(CultureInfo.InvariantCulture), EscapeSql(idCardProfile));
 
             return this.DataLayer.UpateQuery(query.ToString());
         }
@@ -96,7 +97,7 @@ namespace AccessLogic.AccessEntities { // namespace
             // The insert gives no id, so the database must supply idCardProfile. New profiles
             // always start active.
             String query = " INSERT INTO [CardProfile] ([name] ,[description] ,[code], [unitPrice] ,[active]) " + 
-                " VALUES ('" + EscapeSql(name) + "','" + EscapeSql(description) + "','" + EscapeSql(code) + "','"+ unit +"','" + CommonDBMethods.BoolToInt(true)  + "') ";
+                " VALUES ('" + EscapeSql(name) + "','" + EscapeSql(description) + "','" + EscapeSql(code) + "','"+ unit.ToString(CultureInfo.InvariantCulture) +"','" + CommonDBMethods.BoolToInt(true)  + "') ";
 
             // The result is the data layer's status code, with 0 for success, not the new id.
             return this.DataLayer.InsertQuery(query);
