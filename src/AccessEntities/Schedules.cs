@@ -461,11 +461,11 @@ namespace AccessLogic.AccessEntities
 
         public string AddEmployeesAccessSchedule(string idEmployees, string idAccessSchedules, DateTime date, string idTimeZones)
         {
-            // The value "0" is treated as "no time zone" and replaced by the text NULL before the
-            // insert is formatted. Any other value is used as given.
+            // The value "0" is treated as "no time zone" and replaced by an unquoted NULL before the
+            // insert is formatted. Any other value is inserted as a quoted literal.
             string tzNull = "NULL";
             if (idTimeZones != "0")
-                tzNull = idTimeZones.ToString();
+                tzNull = "'" + EscapeSql(idTimeZones) + "'";
 
             // Result codes: 0 means an enabled row already exists for this employee, schedule and
             // date; -1 means none exists; -3 means the lookup failed or returned no table. Only -1
@@ -475,9 +475,9 @@ namespace AccessLogic.AccessEntities
             if (alreadyHasSameSchedule == -1)
             {
                 string sqlString = "SET DATEFORMAT ymd INSERT INTO [EmployeesAccessSchedules]([idEmployees],[idAccessSchedules],[date],[day],[month],[year],[idTimeZones]) VALUES (" + 
-                         "'{0}' , '{1}', '{2}', '{3}', '{4}', '{5}', '{6}')";
+                         "'{0}' , '{1}', '{2}', '{3}', '{4}', '{5}', {6})";
                 string theSqlString = 
-                    string.Format(sqlString, EscapeSql(idEmployees), EscapeSql(idAccessSchedules), CommonDBMethods.DateTimeToString(date), date.Day, date.Month, date.Year, EscapeSql(tzNull));
+                    string.Format(sqlString, EscapeSql(idEmployees), EscapeSql(idAccessSchedules), CommonDBMethods.DateTimeToString(date), date.Day, date.Month, date.Year, tzNull);
 
                 int result = DataLayer.InsertQuery(theSqlString);
                 
