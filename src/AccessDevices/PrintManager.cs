@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using AccessUtils;
 using DataLayer;
 using System.Data;
@@ -16,7 +17,7 @@ namespace AccessLogic.AccessDevices
         {
             string id = Guid.NewGuid().ToString();
             string sql = "INSERT INTO [PrintLogs] (idPrintLogs, [date],[value],[number]) " +
-                         "VALUES ('" + id + @"', '" + CommonDBMethods.DateTimeToString(date) + @"','" + value + @"','" + number + @"') ";
+                         "VALUES ('" + id + @"', '" + CommonDBMethods.DateTimeToString(date) + @"','" + value.ToString(CultureInfo.InvariantCulture) + @"','" + number + @"') ";
 
             // As in the other inserts, 0 from InsertQuery means success; otherwise "-1" is
             // returned instead of an id.

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using AccessUtils;
 using DataLayer;
 using System.Data;
@@ -253,7 +254,7 @@ namespace AccessLogic.AccessEntities
                 " INSERT INTO [VisitorCurrentAcount] (idVisitorCurrentAcount, " +
                 "[idVisitors],[credit] ,[debit],[comments],[registerDate],[outDate]) " +
                 " VALUES ('"+  idGerado  +"', '" + EscapeSql(idVisitors) + "', '" +
-                credit + "', '" + debit + "', '" + EscapeSql(comments) + "', '" +
+                credit.ToString(CultureInfo.InvariantCulture) + "', '" + debit.ToString(CultureInfo.InvariantCulture) + "', '" + EscapeSql(comments) + "', '" +
                 global::DataLayer.CommonDBMethods.DateTimeToString(registerDate) +
                 "', NULL ) ";
 
@@ -282,8 +283,8 @@ namespace AccessLogic.AccessEntities
         {
             string sSQL =
                 " UPDATE [VisitorCurrentAcount]" +
-                " SET [credit] = '" + credit + "' ," +
-                " [debit] = '" + debit + "' , " +
+                " SET [credit] = '" + credit.ToString(CultureInfo.InvariantCulture) + "' ," +
+                " [debit] = '" + debit.ToString(CultureInfo.InvariantCulture) + "' , " +
                 " [comments] = '" + EscapeSql(comments) + "' " +
                 " WHERE idVisitorCurrentAcount = '"
                 + EscapeSql(idVisitorCurrentAcount) + "' ";

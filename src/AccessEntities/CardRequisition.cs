@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Text;
 using System.Data;
 using AccessUtils;
@@ -460,7 +461,7 @@ namespace AccessLogic.AccessEntities
 
         public int UpdateVisitorCardBalance(string idVisitorCardRequisition, double value)
         {
-            string sSQL = " UPDATE VisitorCardRequisition SET balance = '" + value + "' WHERE idVisitorCardRequisition = '"
+            string sSQL = " UPDATE VisitorCardRequisition SET balance = '" + value.ToString(CultureInfo.InvariantCulture) + "' WHERE idVisitorCardRequisition = '"
                                     + EscapeSql(idVisitorCardRequisition) + "' ";
             return this.DataLayer.UpateQuery(sSQL);
         }
@@ -541,7 +542,7 @@ namespace AccessLogic.AccessEntities
         {
             string sSQL =
                 " UPDATE [VisitorCardRequisition]" +
-                " SET [balance] = '" + value + "'" +
+                " SET [balance] = '" + value.ToString(CultureInfo.InvariantCulture) + "'" +
                 " WHERE idVisitorCardRequisition =  '" + EscapeSql(idVisitorCardRequisition) + "' ";
             return this.DataLayer.UpateQuery(sSQL);
         }
@@ -557,7 +558,7 @@ namespace AccessLogic.AccessEntities
                 CommonDBMethods.DateTimeToString
                 (requisitionDate) + "', ";
             sSQL = sSQL + " '" + EscapeSql(idVisitor) + "' , '" +
-                EscapeSql(idDevicesType) + "', '" + EscapeSql(originalNumber) + "', '" + balance + "', '" + CommonDBMethods.DateTimeToString(expiringDate) + "', '2c795b56-1eb4-4a72-b8b3-e4e489b0c05a') ";
+                EscapeSql(idDevicesType) + "', '" + EscapeSql(originalNumber) + "', '" + balance.ToString(CultureInfo.InvariantCulture) + "', '" + CommonDBMethods.DateTimeToString(expiringDate) + "', '2c795b56-1eb4-4a72-b8b3-e4e489b0c05a') ";
 
             if (this.DataLayer.InsertQuery(sSQL) == 0)
             {
@@ -572,7 +573,7 @@ namespace AccessLogic.AccessEntities
         {
             string sSQL =
                 " UPDATE [VisitorCardRequisition]" +
-                " SET [balance] = '" + value + "'" +
+                " SET [balance] = '" + value.ToString(CultureInfo.InvariantCulture) + "'" +
                 " WHERE idVisitorCardRequisition =  '" + EscapeSql(idVisitorCardRequisition) + "' ";
             return this.DataLayer.UpateQuery(sSQL);
         }

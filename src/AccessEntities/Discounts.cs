@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Data;
 using System.Data.SqlClient;
 using AccessUtils;
@@ -111,7 +112,7 @@ namespace AccessLogic.AccessEntities {
             // Add methods.
             string idDiscountsResume = System.Guid.NewGuid().ToString();
             string sqlQuery = " INSERT INTO [DiscountsResume] (idDiscountsResume, [idVisitors],[idMovimentsVisitos],[idAccessSchedules],[discount],[cardNumber],[idVisitorCardRequisition]) " +
-                " VALUES ('" + idDiscountsResume + "', '" + EscapeSql(idVisitors) + "','" + EscapeSql(idMovimentsVisitors) + "','" + EscapeSql(idAccessSchedules) + "','" + discount + "','"
+                " VALUES ('" + idDiscountsResume + "', '" + EscapeSql(idVisitors) + "','" + EscapeSql(idMovimentsVisitors) + "','" + EscapeSql(idAccessSchedules) + "','" + discount.ToString(CultureInfo.InvariantCulture) + "','"
                 + EscapeSql(cardNumber) + "','" + EscapeSql(idVisitorCardRequisition) + "') ";
 
             if (this.DataLayer.InsertQuery(sqlQuery) == 0) { //ok

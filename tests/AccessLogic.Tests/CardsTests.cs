@@ -1,6 +1,8 @@
 using System;
 using System.Collections;
 using System.Data;
+using System.Globalization;
+using System.Threading;
 using AccessLogic.AccessEntities;
 using Xunit;
 
@@ -85,7 +87,16 @@ namespace AccessLogic.Tests
             string second = AddCard("456", 4);
             CardRequisition card = new CardRequisition();
 
-            Assert.Equal(1, card.ChargeCard(7.5, id));
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-PT");
+            try
+            {
+                Assert.Equal(1, card.ChargeCard(7.5, id));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
             Assert.Equal(7.5, Balance(id));
             Assert.True(new Cards().LoadCard(id, 12));
             Assert.Equal(12, Balance(id));
