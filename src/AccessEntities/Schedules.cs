@@ -180,19 +180,16 @@ namespace AccessLogic.AccessEntities
 
         /// <summary>
         /// Replaces ListOfSchedulesForDay with the enabled assignments for that day, each with its
-        /// real dates set to the given date. When nothing is found the previous list is left
-        /// untouched, not emptied.
+        /// real dates set to the given date. When nothing is found the list is emptied.
         /// </summary>
         public void LoadEmployeeAccessSchedules(string idEmployee, DateTime date)
         {
             ArrayList arrTemp = new ArrayList();
             DataTable dst = GetAllEmployeeAccessSchedulesFromEmployeeDate(idEmployee, date);
             
-            if (dst == null)
-                return;
+            if (dst == null) { _listOfSchedulesForDay = arrTemp; return; }
           
-            if (dst.Rows.Count == 0)
-                return;
+            if (dst.Rows.Count == 0) { _listOfSchedulesForDay = arrTemp; return; }
             
             foreach (DataRow dr in dst.Rows)
             {

@@ -112,6 +112,8 @@ namespace AccessLogic.Tests
             Assert.Equal(1, schedules.GetAllEmployeeAccessSchedulesFromEmployeePeriode(Employee, Day, Day.AddDays(1)).Rows.Count);
             schedules.LoadEmployeeAccessSchedules(Employee, Day);
             Assert.Equal(Day.AddHours(8), ((Schedules)schedules.ListOfSchedulesForDay[0]).StartDate);
+            schedules.LoadEmployeeAccessSchedules(Employee, Day.AddDays(9));
+            Assert.Empty(schedules.ListOfSchedulesForDay);
 
             Assert.Equal(1, schedules.EnableEmployeesAccessSchedules(false, id));
             Assert.Equal(0, schedules.GetAllEmployeeAccessSchedulesFromEmployeeDate(Employee, Day).Rows.Count);
