@@ -192,14 +192,15 @@ namespace AccessLogic
 		}
 
 		/// <summary>
-		/// Null throws here, but a wrong-typed value is turned into null by as and added anyway.
-		/// For example, Add("x") stores a null item and returns its index.
+		/// Null and wrong-typed values both throw here, before the typed Add is reached.
 		/// </summary>
 		int IList.Add(object value)
 		{
 			if(value == null)
 				throw new ArgumentNullException("value", "You cannot add an object with null reference to the collection");
 			AccessLogic.AccessDevices.ParkingLotSensors _accessDevices_ParkingLotSensors = value as AccessLogic.AccessDevices.ParkingLotSensors;
+			if(_accessDevices_ParkingLotSensors == null)
+				throw new ArgumentException("Collection member must be of type ParkingLotSensors", "value");
 			return Add(_accessDevices_ParkingLotSensors);
 		}
 

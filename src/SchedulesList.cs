@@ -196,14 +196,15 @@ namespace AccessLogic
 		}
 
 		/// <summary>
-		/// Null throws, but a wrong-typed value becomes null through as and is still added as a
-		/// null item.
+		/// Null and wrong-typed values both throw here, before the typed Add is reached.
 		/// </summary>
 		int IList.Add(object value)
 		{
 			if(value == null)
 				throw new ArgumentNullException("value", "You cannot add an object with null reference to the collection");
 			AccessLogic.AccessEntities.Schedules _accessEntities_Schedules = value as AccessLogic.AccessEntities.Schedules;
+			if(_accessEntities_Schedules == null)
+				throw new ArgumentException("Collection member must be of type Schedules", "value");
 			return Add(_accessEntities_Schedules);
 		}
 
