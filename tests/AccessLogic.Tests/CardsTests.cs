@@ -9,7 +9,7 @@ using Xunit;
 namespace AccessLogic.Tests
 {
     /// <summary>
-    /// Jobs 14 to 21: visitors' cards, balances, accounts, discounts, card profiles, employee RFID
+    /// Visitors' cards, balances, accounts, discounts, card profiles, employee RFID
     /// cards and card associations.
     /// </summary>
     public class CardsTests

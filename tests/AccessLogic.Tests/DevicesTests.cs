@@ -10,7 +10,7 @@ using Xunit;
 namespace AccessLogic.Tests
 {
     /// <summary>
-    /// Jobs 1 to 11: devices, doors, readers, relays, sounds, restricted time zones, opening
+    /// Devices, doors, readers, relays, sounds, restricted time zones, opening
     /// schedules, panels, the print log and sensors.
     /// </summary>
     public class DevicesTests

@@ -10,7 +10,7 @@ using Xunit;
 namespace AccessLogic.Tests
 {
     /// <summary>
-    /// Jobs 35 to 37: the query and value helpers, the active modules and the localized texts.
+    /// The query and value helpers, the active modules and the localized texts.
     /// </summary>
     public class HelpersTests
     {

@@ -8,7 +8,7 @@ using Xunit;
 namespace AccessLogic.Tests
 {
     /// <summary>
-    /// Jobs 22 to 26: visitors' movements, their queries and reports, the reset, visitor
+    /// Visitors' movements, their queries and reports, the reset, visitor
     /// schedules and the point-of-sale sync.
     /// </summary>
     public class MovementsTests

@@ -8,7 +8,7 @@ using Xunit;
 namespace AccessLogic.Tests
 {
     /// <summary>
-    /// Jobs 12 and 13: parking lot sensors, panels and states.
+    /// Parking lot sensors, panels and states.
     /// </summary>
     public class ParkingTests
     {

@@ -8,7 +8,7 @@ using Xunit;
 namespace AccessLogic.Tests
 {
     /// <summary>
-    /// Jobs 27 to 30: access schedules, employees' access schedules, time-zone schedules on
+    /// Access schedules, employees' access schedules, time-zone schedules on
     /// devices and access time zones.
     /// </summary>
     public class SchedulesTests

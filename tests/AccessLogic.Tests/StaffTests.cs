@@ -9,7 +9,7 @@ using Xunit;
 namespace AccessLogic.Tests
 {
     /// <summary>
-    /// Jobs 31 to 34: absences and their reasons, departments and user permissions, roles.
+    /// Absences and their reasons, departments and user permissions, roles.
     /// </summary>
     public class StaffTests
     {
