@@ -51,7 +51,7 @@ namespace AccessLogic.AccessEntities
         /// One department with a fixed id is always left out of the access-zone list.
         /// </summary>
         private string SQL_GET_ALL_DepartmentsAccessZones = "SET DATEFORMAT ymd SELECT [idDepartment], [idFather], [name], [description] FROM Department WHERE idDepartment <> '"
-            + "623e6c22-5f51-469d-851e-818b95d5bf33" + "'";
+            + AccessUtils.Oids.oidDepartment + "'";
         #endregion SQL_STRING
         #endregion AUTOS
 

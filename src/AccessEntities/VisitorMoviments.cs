@@ -434,19 +434,19 @@ namespace AccessLogic.AccessEntities
                 idDoor = "f1bf845e-6b3b-4dfc-a383-1c2ed984b8fb";
             }
 
-            if (idMovimentsDirection == "5b50af2f-4ffb-4e5a-bc8c-e1c053c232ef")
+            if (idMovimentsDirection == AccessUtils.Oids.oidDoorMovimentTypeEntryExit)
             {
                 idMovimentsDirection = "6140760b-0c4b-46d3-9cf9-4b00e8ffb793";
             }
 
             if (idMovimentsDirection == AccessUtils.Oids.oidDoorMovimentTypeEntry)
             {
-                idMovimentsDirection = "9e2bd17b-a423-48be-b412-8d1b898cd3df";
+                idMovimentsDirection = AccessUtils.Oids.oidMovimentsDirectionEntry;
             }
 
             if (idMovimentsDirection == "0f123128-449c-4c6a-b401-43aa66ba91ae")
             {
-                idMovimentsDirection = "d4a7affe-5bb3-421f-a164-9165291a737f";
+                idMovimentsDirection = AccessUtils.Oids.oidMovimentsDirectionExit;
             }
 
             idVisitors = EscapeSql(idVisitors);
@@ -502,19 +502,19 @@ namespace AccessLogic.AccessEntities
                 idDoor = "f1bf845e-6b3b-4dfc-a383-1c2ed984b8fb";
             }
 
-            if (idMovimentsDirection == "5b50af2f-4ffb-4e5a-bc8c-e1c053c232ef")
+            if (idMovimentsDirection == AccessUtils.Oids.oidDoorMovimentTypeEntryExit)
             {
                 idMovimentsDirection = "6140760b-0c4b-46d3-9cf9-4b00e8ffb793";
             }
 
             if (idMovimentsDirection == AccessUtils.Oids.oidDoorMovimentTypeEntry)
             {
-                idMovimentsDirection = "9e2bd17b-a423-48be-b412-8d1b898cd3df";
+                idMovimentsDirection = AccessUtils.Oids.oidMovimentsDirectionEntry;
             }
 
             if (idMovimentsDirection == "0f123128-449c-4c6a-b401-43aa66ba91ae")
             {
-                idMovimentsDirection = "d4a7affe-5bb3-421f-a164-9165291a737f";
+                idMovimentsDirection = AccessUtils.Oids.oidMovimentsDirectionExit;
             }
 
             idVisitors = EscapeSql(idVisitors);
@@ -567,19 +567,19 @@ namespace AccessLogic.AccessEntities
                 idDoor = "f1bf845e-6b3b-4dfc-a383-1c2ed984b8fb";
             }
 
-            if (idMovimentsDirection == "5b50af2f-4ffb-4e5a-bc8c-e1c053c232ef")
+            if (idMovimentsDirection == AccessUtils.Oids.oidDoorMovimentTypeEntryExit)
             {
                 idMovimentsDirection = "6140760b-0c4b-46d3-9cf9-4b00e8ffb793";
             }
 
             if (idMovimentsDirection == AccessUtils.Oids.oidDoorMovimentTypeEntry)
             {
-                idMovimentsDirection = "9e2bd17b-a423-48be-b412-8d1b898cd3df";
+                idMovimentsDirection = AccessUtils.Oids.oidMovimentsDirectionEntry;
             }
 
             if (idMovimentsDirection == "0f123128-449c-4c6a-b401-43aa66ba91ae")
             {
-                idMovimentsDirection = "d4a7affe-5bb3-421f-a164-9165291a737f";
+                idMovimentsDirection = AccessUtils.Oids.oidMovimentsDirectionExit;
             }
 
             idVisitors = EscapeSql(idVisitors);
