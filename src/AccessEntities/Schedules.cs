@@ -187,9 +187,7 @@ namespace AccessLogic.AccessEntities
             ArrayList arrTemp = new ArrayList();
             DataTable dst = GetAllEmployeeAccessSchedulesFromEmployeeDate(idEmployee, date);
             
-            if (dst == null) { _listOfSchedulesForDay = arrTemp; return; }
-          
-            if (dst.Rows.Count == 0) { _listOfSchedulesForDay = arrTemp; return; }
+            if (dst == null || dst.Rows.Count == 0) { _listOfSchedulesForDay = arrTemp; return; }
             
             foreach (DataRow dr in dst.Rows)
             {

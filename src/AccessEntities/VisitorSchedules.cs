@@ -125,8 +125,7 @@ namespace AccessLogic.AccessEntities
             ArrayList sSchedules = new ArrayList();
             DataTable dt = GetVisitorSchedule(visitorNumber, date);
             // A null or empty result clears _listOfSchedulesForDay.
-            if (dt == null) { _listOfSchedulesForDay = sSchedules; return; }
-            if (dt.Rows.Count == 0) { _listOfSchedulesForDay = sSchedules; return; }
+            if (dt == null || dt.Rows.Count == 0) { _listOfSchedulesForDay = sSchedules; return; }
             foreach (DataRow dr in dt.Rows)
             {
                 string idVisitorSchedules = dr["idVisitorsSchedules"].ToString();
