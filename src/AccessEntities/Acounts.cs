@@ -183,6 +183,8 @@ namespace AccessLogic.AccessEntities
                 if (UpdateCurrentAcount(_idVisitorCurrentAcount, credit, debit, _comments)
                     != -1)
                 {
+                    _credit = credit;
+                    _debit = debit;
                     _hasError = false;
                     _hasOpenRecord = true;
                     return true;
@@ -196,9 +198,13 @@ namespace AccessLogic.AccessEntities
             }
             else
             {
-                if (AddAcount(_idVisitors, credit, debit, string.Empty,
-                              DateTime.Now) != "-1")
+                string idVisitorCurrentAcount = AddAcount(_idVisitors, credit, debit, string.Empty,
+                                                          DateTime.Now);
+                if (idVisitorCurrentAcount != "-1")
                 {
+                    _idVisitorCurrentAcount = idVisitorCurrentAcount;
+                    _credit = credit;
+                    _debit = debit;
                     _hasError = false;
                     _hasOpenRecord = true;
                     return true;
@@ -224,7 +230,8 @@ namespace AccessLogic.AccessEntities
                 " UPDATE [VisitorCurrentAcount]" +
                 " SET [outDate] = '" + global::DataLayer.CommonDBMethods.DateTimeToString(DateTime.Now) +
                 "'" +
-                " WHERE [idVisitors] = '" + EscapeSql(idVisitor) + "' ";
+                " WHERE [idVisitors] = '" + EscapeSql(idVisitor) + "' " +
+                " AND [outDate] IS NULL ";
 
             if (this.DataLayer.UpateQuery(sSQL) != -1)
                 return true; //no errors
@@ -272,7 +279,8 @@ namespace AccessLogic.AccessEntities
                 " UPDATE [VisitorCurrentAcount]" +
                 " SET [outDate] = '" + global::DataLayer.CommonDBMethods.DateTimeToString(DateTime.Now) +
                 "'" +
-                " WHERE [idVisitors] = '" + EscapeSql(idVisitor) + "' ";
+                " WHERE [idVisitors] = '" + EscapeSql(idVisitor) + "' " +
+                " AND [outDate] IS NULL ";
 
             return this.DataLayer.UpateQuery(sSQL);
         }

@@ -154,21 +154,27 @@ namespace AccessLogic.Tests
             Acounts account = new Acounts();
             Assert.False(account.GetVisitorCurrentAcount(Visitor));
             Assert.True(account.TransferBalance(5, 1));
-            Assert.True(account.GetVisitorCurrentAcount(Visitor));
             Assert.True(account.TransferBalance(2, 1));
 
             Acounts loaded = new Acounts();
             Assert.True(loaded.GetVisitorCurrentAcount(Visitor));
             Assert.Equal(7, loaded.Credit);
             Assert.Equal(2, loaded.Debit);
+            Assert.True(loaded.TransferBalance(1, 0));
+            Assert.True(loaded.TransferBalance(1, 0));
+            Assert.Equal(9, Convert.ToDouble(loaded.GetCurrentAcount(Visitor).Rows[0]["credit"]));
             Assert.Equal(1, loaded.UpdateCurrentAcount(loaded.IdVisitorCurrentAcount, 3, 0, "settled"));
             Assert.Equal("settled", loaded.GetCurrentAcount(Visitor).Rows[0]["comments"]);
 
             Assert.True(loaded.CloseCurrentAcount(Visitor));
             Assert.False(new Acounts().GetVisitorCurrentAcount(Visitor));
+            TestDb.Exec("UPDATE VisitorCurrentAcount SET outDate = '2024-01-01 00:00:00'");
             Assert.NotEqual("-1", loaded.AddAcount(Visitor, 1, 0, "", Day));
-            Assert.Equal(2, loaded.CloseCurrentAcountDB(Visitor));
+            Assert.Equal(1, loaded.CloseCurrentAcountDB(Visitor));
             Assert.Equal(0, loaded.GetCurrentAcount(Visitor).Rows.Count);
+            Assert.NotEqual("-1", loaded.AddAcount(Visitor, 1, 0, "", Day));
+            Assert.True(loaded.CloseCurrentAcount(Visitor));
+            Assert.Equal(1, TestDb.Sql.SelectQuery("SELECT * FROM VisitorCurrentAcount WHERE outDate = '2024-01-01 00:00:00'").Rows.Count);
         }
 
         [Fact]
