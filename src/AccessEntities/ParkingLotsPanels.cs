@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using AccessLogic.AccessDevices;
+using Mono.Data.Sqlite;
 
 namespace AccessLogic.AccessEntities
 {
@@ -103,8 +104,8 @@ namespace AccessLogic.AccessEntities
         }
 
         /// <summary>
-        /// Takes every field as given and skips Initialize, so null arguments stay null. Relay must
-        /// not be null if AddParkingLotPanel or UpdateParkingLotPanel will be called.
+        /// Takes every field as given and skips Initialize, so null arguments stay null. Relay and
+        /// display panel must not be null if AddParkingLotPanel or UpdateParkingLotPanel will be called.
         /// </summary>
         public ParkingLotsPanels(string idParkingLotsPanels, string idParkingLots, string idDevices,
             Relays relay, ParkingLotsStates.State parkingState,
@@ -228,7 +229,8 @@ namespace AccessLogic.AccessEntities
         /// </summary>
         public string AddParkingLotPanel()
         {
-            return DB_AddParkingLotsPanels(_idDevices, _relay.IdRelay, _idParkingLots, ((int)_parkingState).ToString());
+            return DB_AddParkingLotsPanels(_idDevices, _relay.IdRelay, _idParkingLots, ((int)_parkingState).ToString(),
+                _displayPanel.IdPanels, _infoDisplay);
         }
 
         /// <summary>
@@ -238,7 +240,7 @@ namespace AccessLogic.AccessEntities
         public bool UpdateParkingLotPanel()
         {
             if (DB_UpdateParkingLotPanels(_idParkingLotsPanels, _idDevices, _relay.IdRelay, _idParkingLots,
-                 ((int)_parkingState).ToString()) == -1)
+                 ((int)_parkingState).ToString(), _displayPanel.IdPanels, _infoDisplay) == -1)
                 return false;
 
             return true;
@@ -281,16 +283,17 @@ namespace AccessLogic.AccessEntities
             return DataLayer.DeleteQuery(strQuery);
         }
 
-        private string DB_AddParkingLotsPanels(string idDevices, string idRelay, string idParkingLots, string idParkingLotsStates)
+        private string DB_AddParkingLotsPanels(string idDevices, string idRelay, string idParkingLots, string idParkingLotsStates,
+            string idPanels, string infoDisplay)
         {
             // The key is generated here rather than by the database, so the caller gets it back
             // without a second query.
             string idParkingLotsPanels = Guid.NewGuid().ToString();
-            string strQuery = " INSERT INTO [ParkingLotsPanels] (idParkingLotsPanels, [idDevices] ,[idRelay] ,[idParkingLots],[idParkingLotsStates]) "
-                                    + "VALUES ('" + idParkingLotsPanels + "', '" + EscapeSql(idDevices) + "','" + EscapeSql(idRelay) + "','" + EscapeSql(idParkingLots) + "','" + EscapeSql(idParkingLotsStates) + "') ";
+            string strQuery = " INSERT INTO [ParkingLotsPanels] (idParkingLotsPanels, [idDevices] ,[idRelay] ,[idParkingLots],[idParkingLotsStates],[idPanels],[infoDisplay]) "
+                                    + "VALUES ('" + idParkingLotsPanels + "', '" + EscapeSql(idDevices) + "','" + EscapeSql(idRelay) + "','" + EscapeSql(idParkingLots) + "','" + EscapeSql(idParkingLotsStates) + "', @idPanels, @infoDisplay) ";
 
             // InsertQuery returns 0 on success, not a row count.
-            if (DataLayer.InsertQuery(strQuery) == 0)
+            if (DataLayer.InsertQuery(strQuery, new SqliteParameter("@idPanels", idPanels), new SqliteParameter("@infoDisplay", infoDisplay)) == 0)
             {
                 return idParkingLotsPanels;
             }
@@ -299,14 +302,15 @@ namespace AccessLogic.AccessEntities
         }
 
         private int DB_UpdateParkingLotPanels(string idParkingLotsPanels, string idDevices, string idRelay,
-            string idParkingLots, string idParkingLotsStates)
+            string idParkingLots, string idParkingLotsStates, string idPanels, string infoDisplay)
         {
             string strQumemonquery = "UPDATE [ParkingLotsPanels] SET [idDevices] = '" + EscapeSql(idDevices)
                  + "' ,[idRelay] = '" + EscapeSql(idRelay) + "',[idParkingLots] = '" + EscapeSql(idParkingLots) 
                  + "',[idParkingLotsStates] = '" + EscapeSql(idParkingLotsStates)
-                 + "' WHERE idParkingLotsPanels = '" + EscapeSql(idParkingLotsPanels) + "'";
+                 + "',[idPanels] = @idPanels,[infoDisplay] = @infoDisplay"
+                 + " WHERE idParkingLotsPanels = '" + EscapeSql(idParkingLotsPanels) + "'";
 
-            return DataLayer.UpateQuery(strQumemonquery);
+            return DataLayer.UpateQuery(strQumemonquery, new SqliteParameter("@idPanels", idPanels), new SqliteParameter("@infoDisplay", infoDisplay));
         }
 
         /// <summary>

@@ -91,18 +91,21 @@ namespace AccessLogic.Tests
         [Fact]
         public void Panels_are_stored_updated_found_by_state_and_deleted()
         {
-            ParkingLotsPanels panel = new ParkingLotsPanels(null, "lot1", Device, new Relays("2"), ParkingLotsStates.State.FULL, new Panel(), "");
+            TestDb.Exec("INSERT INTO Panels VALUES ('p2', 'Gate panel', '', 4001)");
+            ParkingLotsPanels panel = new ParkingLotsPanels(null, "lot1", Device, new Relays("2"), ParkingLotsStates.State.FULL, new Panel("p2"), "Lot full");
             string id = panel.AddParkingLotPanel();
             Assert.NotEqual("-1", id);
 
             ParkingLotsPanels reader = new ParkingLotsPanels();
             ParkingLotsPanels stored = reader.GetParkingLotsPanel(Device, "lot1", ParkingLotsStates.State.FULL)[0];
             Assert.Equal(2, stored.Relay.RelayNumber);
-            Assert.Equal("Default panel", stored.DisplayPanel.Name);
+            Assert.Equal("Gate panel", stored.DisplayPanel.Name);
+            Assert.Equal("Lot full", stored.InfoDisplay);
             Assert.Equal(0, reader.GetParkingLotsPanel(Device, "lot1", ParkingLotsStates.State.FREE).Count);
 
             Assert.True(new ParkingLotsPanels(id, "lot1", Device, new Relays("1"), ParkingLotsStates.State.FREE, new Panel(), "").UpdateParkingLotPanel());
             Assert.Equal(ParkingLotsStates.State.FREE, reader.GetAllParkingLotsPanelsColl()[0].ParkingState);
+            Assert.Equal("Default panel", reader.GetAllParkingLotsPanelsColl()[0].DisplayPanel.Name);
             Assert.Equal(1, reader.DB_GetParkingLotsPanels(Device, "lot1", ParkingLotsStates.State.FREE).Rows.Count);
             Assert.Equal(1, reader.DB_GetAllParkingLotsPanels().Rows.Count);
             Assert.Equal("lot1", reader.DB_GetDistinctPanelDevices().Single().IdParkingLots);
