@@ -516,7 +516,7 @@ namespace AccessLogic.AccessDevices
         /// </summary>
         public int GetNrDoorTypeById(string idDoorType)
         {
-            if (_dtDoorTypes == null)
+            if (_dtDoorTypes == null || _dtDoorTypes.Columns.Count == 0)
                 return 1;
 
             // The value is escaped because DataTable.Select takes a filter expression in which a

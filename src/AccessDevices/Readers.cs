@@ -60,7 +60,7 @@ namespace AccessLogic.AccessDevices
         /// </summary>
         public int GetNrReaderTypeById(string idReader)
         {
-            if (_dtAllReaders == null)
+            if (_dtAllReaders == null || _dtAllReaders.Columns.Count == 0)
                 return 1;
 
             // DataTable.Select uses a quoted filter expression, so quotes in the id are doubled

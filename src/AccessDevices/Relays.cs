@@ -73,7 +73,7 @@ namespace AccessLogic.AccessDevices
         /// </summary>
         public int GetNrRelayById(string idRelay)
         {
-            if (_dtAllRelays == null)
+            if (_dtAllRelays == null || _dtAllRelays.Columns.Count == 0)
                 return 1;
 
             // The quotes are escaped because the id sits inside a DataTable filter string literal.

@@ -64,6 +64,7 @@ namespace AccessLogic.Tests
         {
             Doors doors = new Doors();
             Assert.Equal(4, doors.GetAllDoorTypes().Rows.Count);
+            Assert.Equal(1, doors.GetNrDoorTypeById("3"));
             doors.LoadAllDoorTypes();
             Assert.Equal(3, doors.GetNrDoorTypeById("3"));
             Assert.Equal(1, doors.GetNrDoorTypeById("unknown"));
@@ -129,6 +130,7 @@ namespace AccessLogic.Tests
         {
             Readers readers = new Readers();
             Assert.Equal(6, readers.GetAllReaders().Rows.Count);
+            Assert.Equal(1, readers.GetNrReaderTypeById("5"));
             readers.LoadAllReaders();
             Assert.Equal(5, readers.GetNrReaderTypeById("5"));
             Assert.Equal(DeviceConnection.ReaderTypeKimaldi.dakota, Readers.GetEnumReaderType(6));
@@ -137,6 +139,7 @@ namespace AccessLogic.Tests
             Relays relays = new Relays();
             Assert.Equal(2, relays.GetAllRelays().Rows.Count);
             Assert.Equal("Relay 2", relays.GetAllRelays("2").Rows[0]["relayName"]);
+            Assert.Equal(1, relays.GetNrRelayById("2"));
             relays.LoadAllRelays();
             Assert.Equal(2, relays.GetNrRelayById("2"));
             Assert.Equal(1, relays.GetNrRelayById("unknown"));
