@@ -425,7 +425,10 @@ namespace AccessLogic.AccessEntities
 
         public bool DiscountAccessOnCard(double value, string idVisitorCardRequisition)
         {
-            return DiscountAccessOnCard(value, idVisitorCardRequisition, 0);
+            // The value is taken off the balance the card holds in the database.
+            DataTable dtCard = GetVisitorCardRequisition(idVisitorCardRequisition);
+            double balance = (dtCard == null || dtCard.Rows.Count == 0) ? 0 : Convert.ToDouble(dtCard.Rows[0]["balance"]);
+            return DiscountAccessOnCard(value, idVisitorCardRequisition, balance);
         }
 
         public static bool CheckBalanceIsMultiple(double balance, double multiple)

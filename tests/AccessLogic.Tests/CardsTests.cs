@@ -111,6 +111,8 @@ namespace AccessLogic.Tests
             Assert.True(card.ChargeCardGroup(3, Visitor));
             Assert.Equal(8, card.GetVisitorBalanceGroup(Visitor));
             Assert.False(card.ChargeCardGroup(100, Visitor));
+            Assert.True(card.DiscountAccessOnCard(2, id));
+            Assert.Equal(2, Balance(id));
             Assert.True(CardRequisition.CheckBalanceIsMultiple(10, 2.5));
             Assert.False(CardRequisition.CheckBalanceIsMultiple(10, 3));
             Assert.Equal(4, Balance(second));
