@@ -524,7 +524,8 @@ namespace AccessLogic.AccessEntities
             infoString = EscapeSql(infoString);
             idDoor = EscapeSql(idDoor);
             idMovimentsDirection = EscapeSql(idMovimentsDirection);
-            idAccessSchedules = EscapeSql(idAccessSchedules);
+            // The placeholder "NULL" (no typified schedule) is stored as a database null.
+            idAccessSchedules = idAccessSchedules == "NULL" ? "NULL" : "'" + EscapeSql(idAccessSchedules) + "'";
             cardNumber = EscapeSql(cardNumber);
 
             string idMov = Guid.NewGuid().ToString();
@@ -533,7 +534,7 @@ namespace AccessLogic.AccessEntities
             // therefore does not add a second movement.
             string sql = string.Format(@"SET DATEFORMAT ymd 
             IF NOT EXISTS (SELECT * from MovimentsVisitors WHERE [device] = '{7}' AND idVisitors = '{5}' AND date = '{1}' AND cardNumber = '{13}')
-            INSERT INTO [MovimentsVisitors] (idMovimentsVisitos, date, day, month, year, idVisitors, movimentType, device, photo, ignored, infoString, idDoor, idMovimentsDirection, idAccessSchedules, cardNumber, doorId) VALUES ('{0}', '{1}', '{2}', '{3}', '{4}', '{5}', '{6}', '{7}', '{8}', 0, '{9}','{10}','{11}', '{12}', '{13}', '{14}') ",
+            INSERT INTO [MovimentsVisitors] (idMovimentsVisitos, date, day, month, year, idVisitors, movimentType, device, photo, ignored, infoString, idDoor, idMovimentsDirection, idAccessSchedules, cardNumber, doorId) VALUES ('{0}', '{1}', '{2}', '{3}', '{4}', '{5}', '{6}', '{7}', '{8}', 0, '{9}','{10}','{11}', {12}, '{13}', '{14}') ",
                 idMov, CommonDBMethods.DateTimeToString(date), date.Day, date.Month, date.Year, idVisitors, movimentType, device, photo, infoString, idDoor, idMovimentsDirection, idAccessSchedules, cardNumber, doorId);
 
             if (DataLayer.InsertQuery(sql) == 0)
@@ -589,7 +590,8 @@ namespace AccessLogic.AccessEntities
             infoString = EscapeSql(infoString);
             idDoor = EscapeSql(idDoor);
             idMovimentsDirection = EscapeSql(idMovimentsDirection);
-            idAccessSchedules = EscapeSql(idAccessSchedules);
+            // The placeholder "NULL" (no typified schedule) is stored as a database null.
+            idAccessSchedules = idAccessSchedules == "NULL" ? "NULL" : "'" + EscapeSql(idAccessSchedules) + "'";
             cardNumber = EscapeSql(cardNumber);
             idSportClasses = EscapeSql(idSportClasses);
 
@@ -600,7 +602,7 @@ namespace AccessLogic.AccessEntities
             string sql = string.Format(@"SET DATEFORMAT ymd
             IF NOT EXISTS (SELECT * from MovimentsVisitors WHERE [device] = '{7}' AND idVisitors = '{5}' AND date = '{1}' AND cardNumber = '{13}')
             INSERT INTO [MovimentsVisitors] (idMovimentsVisitos, date, day, month, year, idVisitors, movimentType, device, photo, ignored, infoString, idDoor, idMovimentsDirection, idAccessSchedules, cardNumber, idSportClasses, doorId) " +
-            @"VALUES ('{0}', '{1}', '{2}', '{3}', '{4}', '{5}', '{6}', '{7}', '{8}', 0, '{9}','{10}','{11}', '{12}','{13}', '{14}', '{15}') ",
+            @"VALUES ('{0}', '{1}', '{2}', '{3}', '{4}', '{5}', '{6}', '{7}', '{8}', 0, '{9}','{10}','{11}', {12},'{13}', '{14}', '{15}') ",
                 idMov, CommonDBMethods.DateTimeToString(date), date.Day, date.Month, date.Year, idVisitors, movimentType, device, photo, infoString, idDoor, idMovimentsDirection, idAccessSchedules, cardNumber, idSportClasses, doorId);
 
             if (DataLayer.InsertQuery(sql) == 0)
@@ -760,8 +762,8 @@ namespace AccessLogic.AccessEntities
         {
             //verify if is in TypifedSchedule access
             string scheduleId = "NULL";//NULL for no typified access
-            // When the access is not in a typified schedule, the placeholder text "NULL" is passed
-            // as the schedule id.
+            // When the access is not in a typified schedule, the placeholder "NULL" is passed as
+            // the schedule id, and the insert stores a database null.
             if (accessInTypifiedSchedule)
                 scheduleId = _scheduleMove.IdAccessSchedules.ToString();
 

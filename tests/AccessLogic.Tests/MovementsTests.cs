@@ -69,7 +69,7 @@ namespace AccessLogic.Tests
             DataTable moves = new VisitorMoviments().GetMovimentVisitorsFromInterval(Visitor, Day, Day.AddDays(1));
             Assert.Equal(2, moves.Rows.Count);
             Assert.Equal("sA", moves.Rows[0]["idAccessSchedules"]);
-            Assert.Equal("NULL", moves.Rows[1]["idAccessSchedules"]);
+            Assert.Equal(DBNull.Value, moves.Rows[1]["idAccessSchedules"]);
         }
 
         [Fact]
