@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Data;
 using DataLayer;
+using Mono.Data.Sqlite;
 
 namespace AccessLogic.AccessEntities
 {       
@@ -20,6 +21,7 @@ namespace AccessLogic.AccessEntities
         private DateTime _startDate;
         private DateTime _endDate;
         private ArrayList _absencesList;
+        private String _idLastInsertedAbsence;
 
         public DateTime End
         {
@@ -101,7 +103,7 @@ namespace AccessLogic.AccessEntities
 
         private String SQL_GET_ALL_AbsencesWDetails = "SET DATEFORMAT ymd SELECT Absences.idAbsences, startDate, endDate, numberDays, reasons.name as 'nameReason', Absences.approved, Absences.comments, e.name as 'nameEmployee', e.idEmployees as 'idEmployee',dp.idDepartment, dp.name as 'department', p.pID FROM Absences, reasons, EmployeeAbsences as ea, Employees as e, Department as dp , process p WHERE Absences.idAbsences = ea.idAbsences AND Absences.reason = Reasons.idReasons AND ea.idEmployee = e.idEmployees AND dp.idDepartment = e.idDepartment AND Absences.idAbsences = p.AuxID ORDER BY idAbsences ASC";
 
-        private String SQL_GET_LAST_INSERTED_Absence = "SELECT idAbsences FROM Absences WHERE idAbsences = (SELECT MAX(idAbsences) FROM Absences)";
+        private String SQL_GET_LAST_INSERTED_Absence = "SELECT idAbsences FROM Absences WHERE idAbsences = @idAbsences";
         private String SQL_GET_Employee_Absences = "SET DATEFORMAT ymd SELECT Absences.idAbsences, startDate, endDate, numberDays, reasons.name as reason, comments, approved, e.number, e.name, e.idEmployees FROM Absences, reasons, EmployeeAbsences as ea, Employees as e WHERE idReasons = reason AND ea.idEmployee = '{0}' AND ea.idAbsences = Absences.idAbsences AND e.idEmployees = '{0}'";
 
         /// <summary>
@@ -328,6 +330,7 @@ namespace AccessLogic.AccessEntities
             // Success is a result of 0; otherwise the "-2" sentinel is returned instead of an id.
             if (DataLayer.InsertQuery(sqlInsert) == 0)
             {
+                _idLastInsertedAbsence = newIdAbsence;
                 return newIdAbsence;
             }
             else return "-2";
@@ -446,12 +449,13 @@ namespace AccessLogic.AccessEntities
         }
 
         /// <summary>
-        /// Function to get the last inserted absence
+        /// Function to get the last absence inserted through this instance (AddAbsence or
+        /// AddEmployeeAbsences); the ids are random GUIDs, so they give no order.
         /// </summary>
         /// <returns></returns>
         public DataTable GetLastInsertedAbsence()
         {
-            return DataLayer.SelectQuery(SQL_GET_LAST_INSERTED_Absence);
+            return DataLayer.SelectQuery(SQL_GET_LAST_INSERTED_Absence, new SqliteParameter("@idAbsences", _idLastInsertedAbsence));
         }
 
         /// <summary>

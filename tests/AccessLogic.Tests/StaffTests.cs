@@ -57,6 +57,10 @@ namespace AccessLogic.Tests
 
             TestDb.Exec("INSERT INTO Process (AuxID) VALUES ('" + id + "')");
             Assert.Equal("Ana", absences.GetAllAbsencesWDetails().Rows[0]["nameEmployee"]);
+
+            TestDb.Exec("INSERT INTO Absences (idAbsences) VALUES ('ffffffff-ffff-ffff-ffff-ffffffffffff')");
+            string added = absences.AddAbsence(Day, Day, 1, "Vacation", "", true);
+            Assert.Equal(added, absences.GetLastInsertedAbsence().Rows[0]["idAbsences"]);
         }
 
         [Fact]
