@@ -180,7 +180,7 @@ CREATE TABLE ParkingLotsPanels (
     idRelay TEXT,
     idParkingLots TEXT,
     idParkingLotsStates TEXT,
-    idPanels TEXT DEFAULT '1',
+    idPanels TEXT,
     infoDisplay TEXT
 );
 CREATE TABLE CardProfile (
